@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+
+namespace TorroRa.Objects.ImportModels
+{
+    /// <summary>
+    /// A bundle and its component lines; BundleDetails starts as an empty list.
+    /// </summary>
+    public class ImportBundleHeader
+    {
+        public ImportBundleHeader()
+        {
+            BundleDetails = new List<ImportBundleDetail>();
+        }
+        public int ItemId { get; set; }
+        public string BundleNumber { get; set; }
+        public bool Active { get; set; }
+        public int Quantity { get; set; }
+        public string ItemNumber { get; set; }
+        public List<ImportBundleDetail> BundleDetails { get; set; }
+
+        public override string ToString()
+        {
+            return $"{BundleNumber} x {BundleDetails.Count} lines";
+        }
+
+        /// <summary>
+        /// Column names come from FlatBundleImport, not from this class, so they need not line up
+        /// with the values ToCSV writes.
+        /// </summary>
+        public string ToHeaderCSV()
+        {
+            Type model = typeof(FlatBundleImport);
+            var sb = new StringBuilder();
+            foreach (var prop in model.GetProperties())
+            {
+                sb.Append(prop.Name + ",");
+            }
+            // Drops the trailing comma; a type with no public properties would make this throw on
+            // an empty builder.
+            sb.Remove(sb.Length - 1, 1);
+            sb.AppendLine();
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Writes this object's own properties, including BundleDetails as its type name, in
+        /// reflection order. String values are quoted but embedded quotes are not escaped.
+        /// </summary>
+        public string ToCSV()
+        {
+            var itemType = GetType();
+            var csv = new StringBuilder();
+            foreach (var prop in itemType.GetProperties())
+            {
+                try
+                {
+                    if (prop.PropertyType == typeof(string))
+                    {
+                        csv.Append("\"" + prop.GetValue(this)?.ToString() + "\",");
+                    }
+                    else
+                    {
+                        csv.Append(prop.GetValue(this)?.ToString() + ",");
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(e);
+                }
+            }
+            csv.Remove(csv.Length - 1, 1);
+            csv.AppendLine();
+            return csv.ToString();
+        }
+    }
+}
