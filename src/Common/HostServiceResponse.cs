@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using TorroRa.Objects.PushApiModels;
+using TorroRa.Objects.ServiceModels;
 
 namespace TorroRa.Objects.Common
 {

@@ -1,4 +1,3 @@
-using TorroRa.Objects.Entities;
 using TorroRa.Objects.Enums;
 
 namespace TorroRa.Objects.ImportModels

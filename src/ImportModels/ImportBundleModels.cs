@@ -6,9 +6,9 @@ namespace TorroRa.Objects.ImportModels
     /// <summary>
     /// A bundle with its kit items; Items is not initialised.
     /// </summary>
-    public class BundleDetail
+    public class Bundle
     {
-        public BundleDetail()
+        public Bundle()
         {
 
         }

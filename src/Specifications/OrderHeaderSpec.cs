@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using TorroRa.Objects.Containers.WarehouseImports;
 using TorroRa.Objects.DatabaseModels;
 using TorroRa.Objects.Enums;
 

@@ -1,0 +1,9 @@
+namespace TorroRa.Objects.PushApiModels
+{
+    /// <summary>
+    /// Message to the host system that an order was verified.
+    /// </summary>
+    public class VerifyComplete
+    {
+    }
+}

@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using TorroRa.Objects.DatabaseModels;
+using TorroRa.Objects.Enums;
+using TorroRa.Objects.Specifications;
+using Xunit;
+
+namespace TorroRa.Objects.Tests
+{
+    public class SpecificationTests
+    {
+        private static List<Zone> Zones()
+        {
+            return new List<Zone>
+            {
+                new Zone { Id = 1, Name = "Bulk", Sequence = 3 },
+                new Zone { Id = 2, Name = "aisle", Sequence = 1 },
+                new Zone { Id = 3, Name = "Cold", Sequence = 2 }
+            };
+        }
+
+        [Fact]
+        public void SearchRecordsCriteriaOrderAndPaging()
+        {
+            var spec = ZoneSpec.Search("BUL", 10, 20);
+            var match = spec.Criteria.Compile();
+
+            Assert.True(match(new Zone { Name = "Bulk Area" }));
+            Assert.False(match(new Zone { Name = "Cold" }));
+            Assert.Equal("Cold", spec.OrderBy.Compile()(new Zone { Name = "Cold" }));
+            Assert.Null(spec.OrderByDescending);
+            Assert.True(spec.IsPagingEnabled);
+            Assert.Equal(10, spec.Skip);
+            Assert.Equal(20, spec.Take);
+            Assert.Empty(spec.Includes);
+        }
+
+        [Fact]
+        public void OrderingChainsAndIncludesAreRecorded()
+        {
+            var restock = QueueSpec.ForRestock(7);
+            var queue = new Queue { Priority = 2, Status = QueueStatus.Assigned, Location = new Location { PickSequence = 9 } };
+
+            Assert.Equal(2, restock.OrderBy.Compile()(queue));
+            Assert.Equal(QueueStatus.Assigned, Assert.Single(restock.ThenOrderByDescending).Compile()(queue));
+            Assert.Equal(9, Assert.Single(restock.ThenOrderBy).Compile()(queue));
+            Assert.Equal(5, restock.Take);
+
+            var compartments = CartCompartmentSpec.All(includeOrderHeaders: true);
+            Assert.Equal(2, compartments.Includes.Count);
+            Assert.Single(compartments.ThenOrderBy);
+
+            var po = PoHeaderSpec.ById(1, includePoDetails: true, includePoDetailReceipts: true);
+            Assert.Single(po.Includes);
+            Assert.Equal(new[] { "PoDetails.PoDetailReceipts" }, po.IncludeStrings);
+            Assert.True(CartTypeSpec.All(distinct: true).IsDistinct);
+            Assert.True(OrderDetailPickSpec.ByLabelNotPackedOrVerified("C1").IsAsNoTracking);
+        }
+
+        [Fact]
+        public void FilterSortsByAPropertyNamedInAnyCaseAndPagesOnlyWithBothBounds()
+        {
+            var ascending = ZoneSpec.Filter("name", true, 0, 2);
+            var names = Zones().AsQueryable().OrderBy(ascending.OrderBy).Select(z => z.Name).ToList();
+            Assert.Equal(new[] { "aisle", "Bulk", "Cold" }, names, StringComparer.Ordinal);
+            Assert.True(ascending.IsPagingEnabled);
+
+            var descending = ZoneSpec.Filter("SEQUENCE", false, 1, null);
+            Assert.Null(descending.OrderBy);
+            var ids = Zones().AsQueryable().OrderByDescending(descending.OrderByDescending).Select(z => z.Id);
+            Assert.Equal(new[] { 1, 3, 2 }, ids);
+            Assert.False(descending.IsPagingEnabled);
+            Assert.False(ZoneSpec.Filter(null, true, null, 5).IsPagingEnabled);
+        }
+
+        [Fact]
+        public void PoHeaderIndexCombinesOnlyTheGivenFilters()
+        {
+            var headers = new List<PoHeader>
+            {
+                new PoHeader { PoNumber = "A123", BolNumber = "B1", Status = PoHeaderStatus.Complete, CreateDateTime = new DateTime(2026, 1, 5) },
+                new PoHeader { PoNumber = "A124", BolNumber = "B2", Status = PoHeaderStatus.Available, CreateDateTime = new DateTime(2026, 1, 5) },
+                new PoHeader { PoNumber = "Z999", BolNumber = "B1", Status = PoHeaderStatus.Complete, CreateDateTime = new DateTime(2026, 2, 1) }
+            };
+
+            string[] Run(PoHeaderSpec spec) => headers.AsQueryable().Where(spec.Criteria).Select(h => h.PoNumber).ToArray();
+
+            Assert.Equal(new[] { "A123", "A124", "Z999" }, Run(PoHeaderSpec.GetPoHeadersIndexCall(null)));
+            Assert.Equal(new[] { "A123" }, Run(PoHeaderSpec.GetPoHeadersIndexCall(PoHeaderStatus.Complete, "12", "B1")));
+            Assert.Equal(new[] { "A123", "A124" }, Run(PoHeaderSpec.GetPoHeadersIndexCall(null, " ", null, new DateTime(2026, 1, 5), new DateTime(2026, 1, 5))));
+            Assert.Single(PoHeaderSpec.GetPoHeadersIndexCall(null).Criteria.Parameters);
+        }
+
+        [Fact]
+        public void PickReportRangeIncludesStartAndExcludesEnd()
+        {
+            var start = new DateTime(2026, 3, 1);
+            var end = new DateTime(2026, 3, 2);
+            OrderDetailPick Pick(DateTime at, string user) => new OrderDetailPick
+            {
+                PickedDateTime = at,
+                User = user == null ? null : new User { UserName = user },
+                OrderDetail = new OrderDetail { OrderHeader = new OrderHeader { OrderNumber = "SO-1", CustomerName = "Acme" } }
+            };
+
+            var all = OrderDetailPickSpec.ForReport(start, end, null, "", " ", null).Criteria.Compile();
+            Assert.True(all(Pick(start, null)));
+            Assert.False(all(Pick(end, null)));
+            Assert.False(all(Pick(start.AddTicks(-1), null)));
+
+            var filtered = OrderDetailPickSpec.ForReport(start, end, "SO", "Acme", null, "ann").Criteria.Compile();
+            Assert.True(filtered(Pick(start, "joann")));
+            Assert.False(filtered(Pick(start, null)));
+            Assert.False(filtered(Pick(start, "bob")));
+        }
+    }
+}
