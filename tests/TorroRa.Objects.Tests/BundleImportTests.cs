@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using TorroRa.Objects.ImportModels;
+using Xunit;
+
+namespace TorroRa.Objects.Tests
+{
+    public class BundleImportTests
+    {
+        [Fact]
+        public void OneHeaderPerBundleInOrderOfFirstAppearanceAndOneDetailPerRow()
+        {
+            var rows = new List<FlatBundleImport>
+            {
+                new FlatBundleImport { BundleNumber = "K2", Active = true, Quantity = 1, ItemNumber = " SKU-1 " },
+                new FlatBundleImport { BundleNumber = "K1", Active = false, Quantity = 3, ItemNumber = "SKU-2" },
+                new FlatBundleImport { BundleNumber = "K2", Active = false, Quantity = 2, ItemNumber = "SKU-3" }
+            };
+
+            var headers = FlatBundleImport.CreateImportBundleHeaders(rows);
+
+            Assert.Equal(new[] { "K2", "K1" }, headers.Select(h => h.BundleNumber));
+            Assert.True(headers[0].Active);
+            Assert.Equal(new[] { "SKU-1", "SKU-3" }, headers[0].BundleDetails.Select(d => d.ItemNumber));
+            Assert.Equal(new[] { 1, 2 }, headers[0].BundleDetails.Select(d => d.Quantity));
+            Assert.Equal("K2 x 2 lines", headers[0].ToString());
+
+            Assert.Equal("BundleNumber,Active,Quantity,ItemNumber" + Environment.NewLine, headers[1].ToHeaderCSV());
+            Assert.Equal("0,\"K1\",False,3,\"SKU-2\"," + typeof(List<ImportBundleDetail>) + Environment.NewLine, headers[1].ToCSV());
+        }
+    }
+}
