@@ -27,9 +27,9 @@ namespace TorroRa.Objects.ImportModels
             }).CreateMapper();
             foreach (var f in flatList)
             {
-                // Bundle numbers are matched before trimming, so numbers that differ only by
-                // surrounding spaces start separate headers; each lookup scans the whole list.
-                var bundleHeader = returnList.FirstOrDefault(o => o.BundleNumber == f.BundleNumber);
+                // Bundle numbers are matched after trimming, as the mapper stores them; each lookup
+                // scans the whole list.
+                var bundleHeader = returnList.FirstOrDefault(o => o.BundleNumber == f.BundleNumber?.Trim());
                 if (bundleHeader == null)
                 {
                     // A header takes its Active value from the first row of its bundle only.

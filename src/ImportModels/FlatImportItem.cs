@@ -86,8 +86,8 @@ namespace TorroRa.Objects.ImportModels
             foreach (var flatImportItem in flatList)
             {
                 // Linear search per row, so grouping is quadratic in the number of rows; matching
-                // is exact and case-sensitive on the untrimmed source value.
-                var item = itemsList.FirstOrDefault(x => x.ItemNumber == flatImportItem.ItemNumber);
+                // is exact and case-sensitive on the value as the mapper stores it.
+                var item = itemsList.FirstOrDefault(x => x.ItemNumber == (flatImportItem.ItemNumber?.Trim() ?? ""));
                 if (item == null)
                 {
                     // Only the first row for an item supplies description, weight and the other

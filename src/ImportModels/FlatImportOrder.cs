@@ -130,7 +130,7 @@ namespace TorroRa.Objects.ImportModels
             IMapper mapper = config.CreateMapper();
             foreach (var flatImportOrder in flatList)
             {
-                var header = orderHeaders.FirstOrDefault(o => o.OrderNumber == flatImportOrder.OrderNumber);
+                var header = orderHeaders.FirstOrDefault(o => o.OrderNumber == flatImportOrder.OrderNumber?.Trim());
                 if (header == null)
                 {
                     header = mapper.Map<ImportOrderHeader>(flatImportOrder);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 
 namespace TorroRa.Objects.ImportModels
@@ -26,8 +27,7 @@ namespace TorroRa.Objects.ImportModels
         }
 
         /// <summary>
-        /// Column names come from FlatBundleImport, not from this class, so they need not line up
-        /// with the values ToCSV writes.
+        /// Column names come from FlatBundleImport, matching the rows ToCSV writes.
         /// </summary>
         public string ToHeaderCSV()
         {
@@ -45,33 +45,38 @@ namespace TorroRa.Objects.ImportModels
         }
 
         /// <summary>
-        /// Writes this object's own properties, including BundleDetails as its type name, in
-        /// reflection order. String values are quoted but embedded quotes are not escaped.
+        /// Writes one FlatBundleImport line per component line, or one line from this header's own
+        /// values when there are none. Embedded quotes in strings are doubled.
         /// </summary>
         public string ToCSV()
         {
-            var itemType = GetType();
+            var itemType = typeof(FlatBundleImport);
             var csv = new StringBuilder();
-            foreach (var prop in itemType.GetProperties())
+            var rows = BundleDetails.Select(d => new FlatBundleImport { BundleNumber = BundleNumber, Active = Active, Quantity = d.Quantity, ItemNumber = d.ItemNumber })
+                .DefaultIfEmpty(new FlatBundleImport { BundleNumber = BundleNumber, Active = Active, Quantity = Quantity, ItemNumber = ItemNumber });
+            foreach (var row in rows)
             {
-                try
+                foreach (var prop in itemType.GetProperties())
                 {
-                    if (prop.PropertyType == typeof(string))
+                    try
                     {
-                        csv.Append("\"" + prop.GetValue(this)?.ToString() + "\",");
+                        if (prop.PropertyType == typeof(string))
+                        {
+                            csv.Append("\"" + prop.GetValue(row)?.ToString().Replace("\"", "\"\"") + "\",");
+                        }
+                        else
+                        {
+                            csv.Append(prop.GetValue(row)?.ToString() + ",");
+                        }
                     }
-                    else
+                    catch (Exception e)
                     {
-                        csv.Append(prop.GetValue(this)?.ToString() + ",");
+                        Console.WriteLine(e);
                     }
                 }
-                catch (Exception e)
-                {
-                    Console.WriteLine(e);
-                }
+                csv.Remove(csv.Length - 1, 1);
+                csv.AppendLine();
             }
-            csv.Remove(csv.Length - 1, 1);
-            csv.AppendLine();
             return csv.ToString();
         }
     }

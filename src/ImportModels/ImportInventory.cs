@@ -43,8 +43,7 @@ namespace TorroRa.Objects.ImportModels
         }
 
         /// <summary>
-        /// Strings are wrapped in quotes without escaping embedded quotes; nulls produce empty
-        /// fields.
+        /// Strings are wrapped in quotes with embedded quotes doubled; nulls produce empty fields.
         /// </summary>
         public string ToCSV()
         {
@@ -54,7 +53,7 @@ namespace TorroRa.Objects.ImportModels
             {
                 if (prop.PropertyType == typeof(string))
                 {
-                    csv.Append("\"" + prop.GetValue(this)?.ToString() + "\",");
+                    csv.Append("\"" + prop.GetValue(this)?.ToString().Replace("\"", "\"\"") + "\",");
                 }
                 else
                 {

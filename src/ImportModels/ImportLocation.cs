@@ -132,8 +132,8 @@ namespace TorroRa.Objects.ImportModels
         }
 
         /// <summary>
-        /// Strings are quoted without escaping embedded quotes; a property that throws is logged
-        /// and its column omitted.
+        /// Strings are quoted with embedded quotes doubled; a property that throws is logged and
+        /// its column omitted.
         /// </summary>
         public string ToCSV()
         {
@@ -145,7 +145,7 @@ namespace TorroRa.Objects.ImportModels
                 {
                     if (prop.PropertyType == typeof(string))
                     {
-                        csv.Append("\"" + prop.GetValue(this)?.ToString() + "\",");
+                        csv.Append("\"" + prop.GetValue(this)?.ToString().Replace("\"", "\"\"") + "\",");
                     }
                     else
                     {

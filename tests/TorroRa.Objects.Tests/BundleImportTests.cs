@@ -15,7 +15,7 @@ namespace TorroRa.Objects.Tests
             {
                 new FlatBundleImport { BundleNumber = "K2", Active = true, Quantity = 1, ItemNumber = " SKU-1 " },
                 new FlatBundleImport { BundleNumber = "K1", Active = false, Quantity = 3, ItemNumber = "SKU-2" },
-                new FlatBundleImport { BundleNumber = "K2", Active = false, Quantity = 2, ItemNumber = "SKU-3" }
+                new FlatBundleImport { BundleNumber = " K2 ", Active = false, Quantity = 2, ItemNumber = "SKU-3" }
             };
 
             var headers = FlatBundleImport.CreateImportBundleHeaders(rows);
@@ -27,7 +27,8 @@ namespace TorroRa.Objects.Tests
             Assert.Equal("K2 x 2 lines", headers[0].ToString());
 
             Assert.Equal("BundleNumber,Active,Quantity,ItemNumber" + Environment.NewLine, headers[1].ToHeaderCSV());
-            Assert.Equal("0,\"K1\",False,3,\"SKU-2\"," + typeof(List<ImportBundleDetail>) + Environment.NewLine, headers[1].ToCSV());
+            Assert.Equal("\"K2\",True,1,\"SKU-1\"" + Environment.NewLine + "\"K2\",True,2,\"SKU-3\"" + Environment.NewLine, headers[0].ToCSV());
+            Assert.Equal("\"K3\",False,4,\"SKU-4\"" + Environment.NewLine, new ImportBundleHeader { BundleNumber = "K3", Quantity = 4, ItemNumber = "SKU-4" }.ToCSV());
         }
     }
 }

@@ -37,6 +37,8 @@ namespace TorroRa.Objects.Tests
             Assert.Null(inventory[0].ProductionDate);
             Assert.Equal("ItemNumber,Location,Quantity,ProductionDate,Notes,Lot" + Environment.NewLine, inventory[0].ToHeaderCSV());
             Assert.Equal("\"SKU-2\",\"B-02\",3,,\"\",\"\"" + Environment.NewLine, inventory[1].ToCSV());
+            var noted = new ImportInventory { ItemNumber = "SKU-3", Location = "C-03", Quantity = 1, Notes = "6\" pipe, cut" };
+            Assert.Equal(noted.Notes, Assert.Single(Read<ImportInventory>(noted.ToHeaderCSV() + noted.ToCSV())).Notes);
 
             Assert.Throws<HeaderValidationException>(() => Read<ImportInventory>("ItemNumber,Quantity\nSKU-1,1\n"));
         }
