@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq.Expressions;
 using TorroRa.Objects.Interfaces;
 
@@ -73,6 +74,18 @@ namespace TorroRa.Objects.Specifications
         {
             OrderByDescending = orderByDescendingExpression;
             return this;
+        }
+
+        /// <summary>
+        /// A sort key that reads the given property as a plain member access, which a query
+        /// provider can translate; null, so no ordering, when no property was found.
+        /// </summary>
+        protected static Expression<Func<T, object>> SortKey(PropertyDescriptor property)
+        {
+            if (property == null)
+                return null;
+            var parameter = Expression.Parameter(typeof(T), "i");
+            return Expression.Lambda<Func<T, object>>(Expression.Convert(Expression.Property(parameter, property.Name), typeof(object)), parameter);
         }
 
         protected void ApplyDistinct()

@@ -213,8 +213,8 @@ namespace TorroRa.Objects.Specifications
                                           (b.CartId == cartId ));
 
             spec.AddInclude(b => b.OrderHeaders);
-            spec.AddInclude("CartType");
-            spec.AddInclude("OrderDetails");
+            spec.AddInclude("OrderHeaders.CartType");
+            spec.AddInclude("OrderHeaders.OrderDetails");
             spec.ApplyOrderByDescending(b => b.Status);
             spec.ThenBy(b => b.Sequence);
             spec.ThenBy(b => b.CreateDateTime);
@@ -229,8 +229,8 @@ namespace TorroRa.Objects.Specifications
                                           b.OrderHeaders.Count() > 0);
 
             spec.AddInclude(b => b.OrderHeaders);
-            spec.AddInclude("CartType");
-            spec.AddInclude("OrderDetails");
+            spec.AddInclude("OrderHeaders.CartType");
+            spec.AddInclude("OrderHeaders.OrderDetails");
             spec.ApplyOrderByDescending(b => b.Status);
             spec.ThenBy(b => b.Sequence);
             spec.ThenBy(b => b.CreateDateTime);
@@ -263,8 +263,8 @@ namespace TorroRa.Objects.Specifications
                                           b.OrderHeaders.Count() > 0);
 
             spec.AddInclude(b => b.OrderHeaders);
-            spec.AddInclude("CartType");
-            spec.AddInclude("OrderDetails");
+            spec.AddInclude("OrderHeaders.CartType");
+            spec.AddInclude("OrderHeaders.OrderDetails");
             spec.ApplyOrderByDescending(b => b.Status);
             spec.ThenBy(b => b.Sequence);
             spec.ThenBy(b => b.CreateDateTime);
@@ -288,8 +288,8 @@ namespace TorroRa.Objects.Specifications
         {
             var spec = new BatchSpec(b => batchIds.Contains(b.Id) && b.Status == status);
             spec.AddInclude(b => b.OrderHeaders);
-            spec.AddInclude("CartType");
-            spec.AddInclude("OrderDetails");
+            spec.AddInclude("OrderHeaders.CartType");
+            spec.AddInclude("OrderHeaders.OrderDetails");
 
             return spec;
         }
@@ -342,9 +342,9 @@ namespace TorroRa.Objects.Specifications
                 var prop = TypeDescriptor.GetProperties(typeof(Batch)).Find(sortBy, true);
 
                 if (sortAscending)
-                    spec.ApplyOrderBy(i => prop.GetValue(i));
+                    spec.ApplyOrderBy(SortKey(prop));
                 else
-                    spec.ApplyOrderByDescending(i => prop.GetValue(i));
+                    spec.ApplyOrderByDescending(SortKey(prop));
             }
 
             return spec;
@@ -366,9 +366,9 @@ namespace TorroRa.Objects.Specifications
                 var prop = TypeDescriptor.GetProperties(typeof(Batch)).Find(sortBy, true);
 
                 if (sortAscending)
-                    spec.ApplyOrderBy(i => prop.GetValue(i));
+                    spec.ApplyOrderBy(SortKey(prop));
                 else
-                    spec.ApplyOrderByDescending(i => prop.GetValue(i));
+                    spec.ApplyOrderByDescending(SortKey(prop));
             }
 
             return spec;

@@ -87,12 +87,11 @@ namespace TorroRa.Objects.Specifications
                 var prop = TypeDescriptor.GetProperties(typeof(CartCompartment)).Find(sortBy, true);
                 if (sortAscending)
                 {
-                    // The sort key is read through the property descriptor for each compartment.
-                    spec.ApplyOrderBy(i => prop.GetValue(i));
+                    spec.ApplyOrderBy(SortKey(prop));
                 }
                 else
                 {
-                    spec.ApplyOrderByDescending(i => prop.GetValue(i));
+                    spec.ApplyOrderByDescending(SortKey(prop));
                 }
             }
 
@@ -115,11 +114,11 @@ namespace TorroRa.Objects.Specifications
                 var prop = TypeDescriptor.GetProperties(typeof(CartCompartment)).Find(sortBy, true);
                 if (sortAscending)
                 {
-                    spec.ApplyOrderBy(i => prop.GetValue(i));
+                    spec.ApplyOrderBy(SortKey(prop));
                 }
                 else
                 {
-                    spec.ApplyOrderByDescending(i => prop.GetValue(i));
+                    spec.ApplyOrderByDescending(SortKey(prop));
                 }
             }
 

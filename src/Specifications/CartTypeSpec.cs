@@ -56,13 +56,12 @@ namespace TorroRa.Objects.Specifications {
             if (skip != null && take != null)
                 result.ApplyPaging((int) skip, (int) take);
             if (sortBy != null) {
-                // Property lookup ignores case; an unknown name gives null and GetValue then
-                // throws when the sort runs.
+                // Property lookup ignores case; an unknown name gives null and no ordering.
                 var prop = TypeDescriptor.GetProperties(typeof(CartType)).Find(sortBy, true);
                 if (sortAscending)
-                    result.ApplyOrderBy(i => prop.GetValue(i));
+                    result.ApplyOrderBy(SortKey(prop));
                 else
-                    result.ApplyOrderByDescending(i => prop.GetValue(i));
+                    result.ApplyOrderByDescending(SortKey(prop));
             }
             return result;
         }
@@ -76,9 +75,9 @@ namespace TorroRa.Objects.Specifications {
             if (sortBy != null) {
                 var prop = TypeDescriptor.GetProperties(typeof(CartType)).Find(sortBy, true);
                 if (sortAscending)
-                    result.ApplyOrderBy(i => prop.GetValue(i));
+                    result.ApplyOrderBy(SortKey(prop));
                 else
-                    result.ApplyOrderByDescending(i => prop.GetValue(i));
+                    result.ApplyOrderByDescending(SortKey(prop));
             }
             return result;
         }

@@ -77,13 +77,12 @@ namespace TorroRa.Objects.Specifications {
                 result.ApplyPaging((int) skip, (int) take);
             // With no sort field the result keeps only filtering and any paging.
             if (sortBy == null) return result;
-            // Case-insensitive property lookup; an unknown sortBy gives null and fails once the
-            // sort is evaluated.
+            // Case-insensitive property lookup; an unknown sortBy gives null and no ordering.
             var prop = TypeDescriptor.GetProperties(typeof(Device)).Find(sortBy, true);
             if (sortAscending)
-                result.ApplyOrderBy(i => prop.GetValue(i));
+                result.ApplyOrderBy(SortKey(prop));
             else
-                result.ApplyOrderByDescending(i => prop.GetValue(i));
+                result.ApplyOrderByDescending(SortKey(prop));
             return result;
         }
 
@@ -95,9 +94,9 @@ namespace TorroRa.Objects.Specifications {
             if (sortBy == null) return result;
             var prop = TypeDescriptor.GetProperties(typeof(Device)).Find(sortBy, true);
             if (sortAscending)
-                result.ApplyOrderBy(i => prop.GetValue(i));
+                result.ApplyOrderBy(SortKey(prop));
             else
-                result.ApplyOrderByDescending(i => prop.GetValue(i));
+                result.ApplyOrderByDescending(SortKey(prop));
             return result;
         }
 

@@ -27,12 +27,12 @@ namespace TorroRa.Objects.Specifications {
             if (skip != null && take != null)
                 result.ApplyPaging((int) skip, (int) take);
             if (sortBy != null) {
-                // Case-insensitive lookup; a null prop throws once the ordering runs.
+                // Case-insensitive lookup; a null prop leaves the result unordered.
                 var prop = TypeDescriptor.GetProperties(typeof(Group)).Find(sortBy, true);
                 if (sortAscending)
-                    result.ApplyOrderBy(i => prop.GetValue(i));
+                    result.ApplyOrderBy(SortKey(prop));
                 else
-                    result.ApplyOrderByDescending(i => prop.GetValue(i));
+                    result.ApplyOrderByDescending(SortKey(prop));
             }
             return result;
         }
@@ -45,9 +45,9 @@ namespace TorroRa.Objects.Specifications {
             if (sortBy != null) {
                 var prop = TypeDescriptor.GetProperties(typeof(Group)).Find(sortBy, true);
                 if (sortAscending)
-                    result.ApplyOrderBy(i => prop.GetValue(i));
+                    result.ApplyOrderBy(SortKey(prop));
                 else
-                    result.ApplyOrderByDescending(i => prop.GetValue(i));
+                    result.ApplyOrderByDescending(SortKey(prop));
             }
             return result;
         }

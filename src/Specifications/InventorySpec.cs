@@ -42,11 +42,11 @@ namespace TorroRa.Objects.Specifications
 
         /// <summary>
         /// When both ids are given, both must match; otherwise whichever id is present filters
-        /// alone.
+        /// alone, and with neither every record matches.
         /// </summary>
         public static InventorySpec WithItemMasterAndLocation(int? itemMasterId, int? locationId, System.Linq.Expressions.Expression<System.Func<Inventory, object>> orderBy = null)
         {
-            InventorySpec inventorySpec = null;
+            InventorySpec inventorySpec = new InventorySpec(i => true);
 
             if (itemMasterId.HasValue && locationId.HasValue)
             {

@@ -320,12 +320,12 @@ namespace TorroRa.Objects.Specifications
             if (sortBy != null)
             {
                 // Find ignores case, so "itemnumber" matches ItemNumber; an unknown name gives a
-                // null prop, and the sort lambda then throws once the query runs.
+                // null prop and no ordering.
                 var prop = TypeDescriptor.GetProperties(typeof(ItemMaster)).Find(sortBy, true);
                 if (sortAscending)
-                    spec.ApplyOrderBy(i => prop.GetValue(i));
+                    spec.ApplyOrderBy(SortKey(prop));
                 else
-                    spec.ApplyOrderByDescending(i => prop.GetValue(i));
+                    spec.ApplyOrderByDescending(SortKey(prop));
             }
 
             return spec;
@@ -346,12 +346,12 @@ namespace TorroRa.Objects.Specifications
             if (sortBy != null)
             {
                 // Same rule as in Filter: the lookup ignores case, and an unknown name leaves prop
-                // null, which throws when the sort runs.
+                // null and the result unordered.
                 var prop = TypeDescriptor.GetProperties(typeof(ItemMaster)).Find(sortBy, true);
                 if (sortAscending)
-                    spec.ApplyOrderBy(i => prop.GetValue(i));
+                    spec.ApplyOrderBy(SortKey(prop));
                 else
-                    spec.ApplyOrderByDescending(i => prop.GetValue(i));
+                    spec.ApplyOrderByDescending(SortKey(prop));
             }
 
             return spec;

@@ -233,14 +233,13 @@ namespace TorroRa.Objects.Specifications
 
 			if (sortBy != null)
 			{
-				// Find ignores case and returns null for an unknown name, in which case GetValue
-				// throws when the ordering is evaluated. The ordering calls a property descriptor,
-				// so it cannot be turned into a database expression.
+				// Find ignores case and returns null for an unknown name, which leaves the result
+				// unordered.
 				var prop = System.ComponentModel.TypeDescriptor.GetProperties(typeof(Location)).Find(sortBy, true);
 				if (sortAscending)
-					spec.ApplyOrderBy(i => prop.GetValue(i));
+					spec.ApplyOrderBy(SortKey(prop));
 				else
-					spec.ApplyOrderByDescending(i => prop.GetValue(i));
+					spec.ApplyOrderByDescending(SortKey(prop));
 			}
 
 			return spec;
@@ -259,9 +258,9 @@ namespace TorroRa.Objects.Specifications
 				// Same sorting as Filter, applied on top of caller-supplied criteria.
 				var prop = System.ComponentModel.TypeDescriptor.GetProperties(typeof(Location)).Find(sortBy, true);
 				if (sortAscending)
-					spec.ApplyOrderBy(i => prop.GetValue(i));
+					spec.ApplyOrderBy(SortKey(prop));
 				else
-					spec.ApplyOrderByDescending(i => prop.GetValue(i));
+					spec.ApplyOrderByDescending(SortKey(prop));
 			}
 
 			return spec;

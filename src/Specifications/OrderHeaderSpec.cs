@@ -613,13 +613,11 @@ namespace TorroRa.Objects.Specifications
                 var prop = TypeDescriptor.GetProperties(typeof(OrderHeader)).Find(sortBy, true);
                 if (sortAscending)
                 {
-                    // Sorting goes through PropertyDescriptor.GetValue. An ordering like this can
-                    // usually only be evaluated in memory, so it may not translate to SQL.
-                    spec.ApplyOrderBy(i => prop.GetValue(i));
+                    spec.ApplyOrderBy(SortKey(prop));
                 }
                 else
                 {
-                    spec.ApplyOrderByDescending(i => prop.GetValue(i));
+                    spec.ApplyOrderByDescending(SortKey(prop));
                 }
             }
 
@@ -644,11 +642,11 @@ namespace TorroRa.Objects.Specifications
                 var prop = TypeDescriptor.GetProperties(typeof(OrderHeader)).Find(sortBy, true);
                 if (sortAscending)
                 {
-                    spec.ApplyOrderBy(i => prop.GetValue(i));
+                    spec.ApplyOrderBy(SortKey(prop));
                 }
                 else
                 {
-                    spec.ApplyOrderByDescending(i => prop.GetValue(i));
+                    spec.ApplyOrderByDescending(SortKey(prop));
                 }
             }
 

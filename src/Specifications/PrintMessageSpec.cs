@@ -47,28 +47,26 @@ namespace TorroRa.Objects.Specifications
         }
 
         /// <summary>
-        /// The skip and take values pass straight to paging, with no ordering set here.
+        /// The skip and take values pass straight to paging, over messages ordered by id.
         /// </summary>
         public static PrintMessageSpec ForApi(string queue, PrintMessageStatus status, int skip, int take)
         {
             var result = new PrintMessageSpec(i => i.Queue == queue && i.PrintStatus == status);
-            
+            result.ApplyOrderBy(i => i.Id);
             result.ApplyPaging(skip ,take);
 
             return result;
         }
         
         /// <summary>
-        /// Each date part is compared with &gt;= on its own, so this differs from "on or after the
-        /// date": with a date of 15 March, 2 April fails the day test.
+        /// Matches messages created on or after the start of the given day.
         /// </summary>
         public static PrintMessageSpec GetPendingPrintMessages(DateTime? date = null)
         {
             if (date == null)
             {
                 // With no date, today's UTC date is used, read when the query is evaluated.
-                var result = new PrintMessageSpec(p => p.CreateDateTime.Year >= DateTime.UtcNow.Year &&
-                    p.CreateDateTime.Month >= DateTime.UtcNow.Month && p.CreateDateTime.Day >= DateTime.UtcNow.Day &&
+                var result = new PrintMessageSpec(p => p.CreateDateTime >= DateTime.UtcNow.Date &&
                     p.PrintStatus == PrintMessageStatus.Pending);
                 
                 result.AddInclude(m => m.Printer);
@@ -76,8 +74,7 @@ namespace TorroRa.Objects.Specifications
                 return result;
             }
 
-            var pendingPrintMessagesSpec = new PrintMessageSpec(p => p.CreateDateTime.Year >= date.Value.Year &&
-                p.CreateDateTime.Month >= date.Value.Month && p.CreateDateTime.Day >= date.Value.Day &&
+            var pendingPrintMessagesSpec = new PrintMessageSpec(p => p.CreateDateTime >= date.Value.Date &&
                 p.PrintStatus == PrintMessageStatus.Pending);
             
             pendingPrintMessagesSpec.AddInclude(m => m.Printer);
@@ -90,8 +87,7 @@ namespace TorroRa.Objects.Specifications
         {
             if (date == null)
             {
-                var result = new PrintMessageSpec(p => p.CreateDateTime.Year >= DateTime.UtcNow.Year &&
-                    p.CreateDateTime.Month >= DateTime.UtcNow.Month && p.CreateDateTime.Day >= DateTime.UtcNow.Day &&
+                var result = new PrintMessageSpec(p => p.CreateDateTime >= DateTime.UtcNow.Date &&
                     p.PrintStatus == PrintMessageStatus.Pending && p.ReferenceNumber == referenceNumber);
                 
                 result.AddInclude(m => m.Printer);
@@ -99,8 +95,7 @@ namespace TorroRa.Objects.Specifications
                 return result;
             }
 
-            var pendingPrintMessagesSpec = new PrintMessageSpec(p => p.CreateDateTime.Year >= date.Value.Year &&
-                p.CreateDateTime.Month >= date.Value.Month && p.CreateDateTime.Day >= date.Value.Day &&
+            var pendingPrintMessagesSpec = new PrintMessageSpec(p => p.CreateDateTime >= date.Value.Date &&
                 p.PrintStatus == PrintMessageStatus.Pending && p.ReferenceNumber == referenceNumber);
             
             pendingPrintMessagesSpec.AddInclude(m => m.Printer);
@@ -114,17 +109,14 @@ namespace TorroRa.Objects.Specifications
             {
                 // Anything not Pending counts as printed here, so other non-pending states are
                 // included.
-                var result = new PrintMessageSpec(p => p.CreateDateTime.Year >= DateTime.UtcNow.Year &&
-                    p.CreateDateTime.Month >= DateTime.UtcNow.Month && 
-                    p.CreateDateTime.Day >= DateTime.UtcNow.Day && p.PrintStatus != PrintMessageStatus.Pending);
+                var result = new PrintMessageSpec(p => p.CreateDateTime >= DateTime.UtcNow.Date && p.PrintStatus != PrintMessageStatus.Pending);
                 
                 result.AddInclude(m => m.Printer);
 
                 return result;
             }
 
-            var pendingPrintMessagesSpec = new PrintMessageSpec(p => p.CreateDateTime.Year >= date.Value.Year &&
-                p.CreateDateTime.Month >= date.Value.Month && p.CreateDateTime.Day >= date.Value.Day &&
+            var pendingPrintMessagesSpec = new PrintMessageSpec(p => p.CreateDateTime >= date.Value.Date &&
                 p.PrintStatus != PrintMessageStatus.Pending);
             
             pendingPrintMessagesSpec.AddInclude(m => m.Printer);
@@ -137,9 +129,7 @@ namespace TorroRa.Objects.Specifications
         {
             if (date == null)
             {
-                var result = new PrintMessageSpec(p => p.CreateDateTime.Year >= DateTime.UtcNow.Year &&
-                    p.CreateDateTime.Month >= DateTime.UtcNow.Month &&
-                    p.CreateDateTime.Day >= DateTime.UtcNow.Day && p.PrintStatus != PrintMessageStatus.Pending &&
+                var result = new PrintMessageSpec(p => p.CreateDateTime >= DateTime.UtcNow.Date && p.PrintStatus != PrintMessageStatus.Pending &&
                     p.ReferenceNumber == referenceNumber);
                 
                 result.AddInclude(m => m.Printer);
@@ -147,8 +137,7 @@ namespace TorroRa.Objects.Specifications
                 return result;
             }
 
-            var pendingPrintMessagesSpec = new PrintMessageSpec(p => p.CreateDateTime.Year >= date.Value.Year &&
-                p.CreateDateTime.Month >= date.Value.Month && p.CreateDateTime.Day >= date.Value.Day &&
+            var pendingPrintMessagesSpec = new PrintMessageSpec(p => p.CreateDateTime >= date.Value.Date &&
                 p.PrintStatus != PrintMessageStatus.Pending && p.ReferenceNumber == referenceNumber);
             
             pendingPrintMessagesSpec.AddInclude(m => m.Printer);

@@ -43,19 +43,17 @@ namespace TorroRa.Objects.Specifications
 
             if (sortBy != null)
             {
-                // Property lookup ignores case; an unknown name leaves prop null and sorting then
-                // fails when the query runs.
+                // Property lookup ignores case; an unknown name leaves prop null and the result
+                // unordered.
                 var prop = TypeDescriptor.GetProperties(typeof(PrintStation)).Find(sortBy, true);
                 
                 if (sortAscending)
                 {
-                    // Sorting through a property descriptor is evaluated per object, which a
-                    // database provider may not be able to translate.
-                    result.ApplyOrderBy(i => prop.GetValue(i));
+                    result.ApplyOrderBy(SortKey(prop));
                 }
                 else
                 {
-                    result.ApplyOrderByDescending(i => prop.GetValue(i));
+                    result.ApplyOrderByDescending(SortKey(prop));
                 }
             }
 

@@ -45,9 +45,9 @@ namespace TorroRa.Objects.Specifications
             if (includeShippingBoxItems)
             {
                 spec.AddInclude(i => i.ShippingBoxItems);
-                spec.AddInclude("OrderDetail");
-                spec.AddInclude("ItemMaster");
-                spec.AddInclude("OrderDetailPicks");
+                spec.AddInclude("ShippingBoxItems.OrderDetail");
+                spec.AddInclude("ShippingBoxItems.OrderDetail.ItemMaster");
+                spec.AddInclude("ShippingBoxItems.OrderDetail.OrderDetailPicks");
             }
 
             return spec;

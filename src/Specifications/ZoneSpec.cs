@@ -111,9 +111,9 @@ namespace TorroRa.Objects.Specifications
                 var prop = TypeDescriptor.GetProperties(typeof(Zone)).Find(sortBy, true);
 
                 if(sortAscending)
-                    spec.ApplyOrderBy(i => prop.GetValue(i));
+                    spec.ApplyOrderBy(SortKey(prop));
                 else
-                    spec.ApplyOrderByDescending(i => prop.GetValue(i));
+                    spec.ApplyOrderByDescending(SortKey(prop));
             }
 
             return spec;
@@ -137,9 +137,9 @@ namespace TorroRa.Objects.Specifications
                 var prop = TypeDescriptor.GetProperties(typeof(Zone)).Find(sortBy, true);
 
                 if(sortAscending)
-                    spec.ApplyOrderBy(i => prop.GetValue(i));
+                    spec.ApplyOrderBy(SortKey(prop));
                 else
-                    spec.ApplyOrderByDescending(i => prop.GetValue(i));
+                    spec.ApplyOrderByDescending(SortKey(prop));
             }
 
             return spec;

@@ -72,6 +72,65 @@ namespace TorroRa.Objects.Tests
             Assert.Equal(new[] { 1, 3, 2 }, ids);
             Assert.False(descending.IsPagingEnabled);
             Assert.False(ZoneSpec.Filter(null, true, null, 5).IsPagingEnabled);
+
+            Assert.Equal("i => Convert(i.Status, Object)", BatchSpec.FilterByCriteria("status", false, null, null, b => true).OrderByDescending.ToString());
+            Assert.Equal("i => Convert(i.ItemNumber, Object)", ItemMasterSpec.Filter("itemnumber", true, null, null).OrderBy.ToString());
+            Assert.Null(CartTypeSpec.Filter("nosuchcolumn", true, null, null).OrderBy);
+            Assert.Null(CartCompartmentSpec.FilterByCriteria("nosuchcolumn", false, null, null, c => true).OrderByDescending);
+        }
+
+        [Fact]
+        public void IncludePathsNameNavigationsOfTheEntity()
+        {
+            static void AssertResolves<T>(BaseSpecification<T> spec)
+            {
+                Assert.NotEmpty(spec.IncludeStrings);
+                foreach (var path in spec.IncludeStrings)
+                {
+                    var type = typeof(T);
+                    foreach (var name in path.Split('.'))
+                    {
+                        var property = type.GetProperty(name);
+                        Assert.True(property != null, typeof(T).Name + ": " + path);
+                        type = property.PropertyType.IsGenericType ? property.PropertyType.GetGenericArguments()[0] : property.PropertyType;
+                    }
+                }
+            }
+
+            AssertResolves(BatchSpec.ByCartId(null, 1));
+            AssertResolves(BatchSpec.ByDeviceForPicking(1));
+            AssertResolves(BatchSpec.ForPicking());
+            AssertResolves(BatchSpec.ByIdListAndStatus(new[] { 1 }, BatchStatus.Available));
+            AssertResolves(ShippingBoxSpec.ById(1, includeShippingBoxItems: true));
+        }
+
+        [Fact]
+        public void InventoryWithNeitherIdMatchesEveryRecordInTheGivenOrder()
+        {
+            var spec = InventorySpec.WithItemMasterAndLocation(null, null, i => i.Quantity);
+
+            Assert.True(spec.Criteria.Compile()(new Inventory { ItemMasterId = 4, LocationId = 9 }));
+            Assert.Equal(3, spec.OrderBy.Compile()(new Inventory { Quantity = 3 }));
+        }
+
+        [Fact]
+        public void PrintMessagesFromADateIncludeEveryLaterDay()
+        {
+            var from = new DateTime(2026, 3, 15, 10, 0, 0);
+            var messages = new List<PrintMessage>
+            {
+                new PrintMessage { Id = 1, ReferenceNumber = "R1", PrintStatus = PrintMessageStatus.Pending, CreateDateTime = new DateTime(2026, 3, 15, 8, 0, 0) },
+                new PrintMessage { Id = 2, ReferenceNumber = "R1", PrintStatus = PrintMessageStatus.Pending, CreateDateTime = new DateTime(2026, 4, 2) },
+                new PrintMessage { Id = 3, ReferenceNumber = "R1", PrintStatus = PrintMessageStatus.Printed, CreateDateTime = new DateTime(2027, 1, 1) },
+                new PrintMessage { Id = 4, ReferenceNumber = "R1", PrintStatus = PrintMessageStatus.Pending, CreateDateTime = new DateTime(2026, 3, 14, 23, 0, 0) }
+            };
+
+            int[] Run(PrintMessageSpec spec) => messages.AsQueryable().Where(spec.Criteria).Select(m => m.Id).ToArray();
+
+            Assert.Equal(new[] { 1, 2 }, Run(PrintMessageSpec.GetPendingPrintMessages(from)));
+            Assert.Equal(new[] { 1, 2 }, Run(PrintMessageSpec.GetPendingPrintMessagesByReferenceNumber(from, "R1")));
+            Assert.Equal(new[] { 3 }, Run(PrintMessageSpec.GetPrintedPrintMessages(from)));
+            Assert.Equal(new[] { 3 }, Run(PrintMessageSpec.GetPrintedPrintMessagesByReferenceNumber(from, "R1")));
         }
 
         [Fact]
